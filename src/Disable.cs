@@ -6,7 +6,8 @@ public class Disable : MonoBehaviour {
     /// </summary>
     private void OnDisable()
     {
-        gameObject.SetActive(false);
+        if (gameObject.activeInHierarchy)
+            gameObject.SetActive(false);
     }
 
     public void Diable()

@@ -5,6 +5,7 @@ namespace UnityEngine;
 
 public class GameObject {
     public bool activeSelf = true;
+    public bool activeInHierarchy => activeSelf;
 
     public void SetActive(bool value)
     {
@@ -26,10 +27,9 @@ public class MonoBehaviour {
         get { return on; }
         set
         {
-            bool was = on;
-            on = value;
-            if (was && !on)
+            if (on && !value)
                 GetType().GetMethod("OnDisable", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(this, null);
+            on = value;
         }
     }
 }
